@@ -1,0 +1,4 @@
+namespace grafexe
+{
+    using System.Runtime.CompilerServices;
+}
