@@ -79,5 +79,22 @@ namespace grafexe
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1391), TypeLibFunc((short) 0x40)]
         public virtual extern void SaveAsInternal([In, MarshalAs(UnmanagedType.BStr)] string PathName, [In, MarshalAs(UnmanagedType.BStr)] string Password);
+        public virtual extern event DHMIDocumentEvents_OpenedEventHandler Opened;
+        public virtual extern event DHMIDocumentEvents_ActivatedEventHandler Activated;
+        public virtual extern event DHMIDocumentEvents_BeforeSaveEventHandler BeforeSave;
+        public virtual extern event DHMIDocumentEvents_SavedEventHandler Saved;
+        public virtual extern event DHMIDocumentEvents_BeforeCloseEventHandler BeforeClose;
+        public virtual extern event DHMIDocumentEvents_DocumentPropertyChangedEventHandler DocumentPropertyChanged;
+        public virtual extern event DHMIDocumentEvents_HMIObjectAddedEventHandler HMIObjectAdded;
+        public virtual extern event DHMIDocumentEvents_HMIObjectPropertyChangedEventHandler HMIObjectPropertyChanged;
+        public virtual extern event DHMIDocumentEvents_BeforeHMIObjectDeleteEventHandler BeforeHMIObjectDelete;
+        public virtual extern event DHMIDocumentEvents_HMIObjectMovedEventHandler HMIObjectMoved;
+        public virtual extern event DHMIDocumentEvents_HMIObjectResizedEventHandler HMIObjectResized;
+        public virtual extern event DHMIDocumentEvents_MenuItemClickedEventHandler MenuItemClicked;
+        public virtual extern event DHMIDocumentEvents_ToolbarItemClickedEventHandler ToolbarItemClicked;
+        public virtual extern event DHMIDocumentEvents_ViewCreatedEventHandler ViewCreated;
+        public virtual extern event DHMIDocumentEvents_SelectionChangedEventHandler SelectionChanged;
+        public virtual extern event DHMIDocumentEvents_LibraryObjectAddedEventHandler LibraryObjectAdded;
+        public virtual extern event DHMIDocumentEvents_ConnectionEventEventHandler ConnectionEvent;
     }
 }

@@ -34,7 +34,7 @@ namespace grafexe
     /// Maps the .NET Execute event onto a COM connection point, one sink helper and Advise cookie
     /// per added handler.
     /// </summary>
-    internal sealed class DAddinHookEvents_EventProvider : DAddinHookEvents_Event, System.IDisposable
+    internal sealed partial class DAddinHookEvents_EventProvider : DAddinHookEvents_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -187,7 +187,7 @@ namespace grafexe
     
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPredeclId)]
+    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     [Guid("19BF8FB2-1536-11D4-9672-0080C714CEA7")]
     [ComSourceInterfaces("grafexe.DHMIApplicationEvents\0\0")]
     public class ApplicationClass : IHMIApplication, Application, DHMIApplicationEvents_Event
@@ -241,5 +241,27 @@ namespace grafexe
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ExportWMAsPDL([In()] [MarshalAs(UnmanagedType.BStr)] string bstrContextInfo, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrWMName);
+        
+        public virtual extern event DHMIApplicationEvents_StartedEventHandler Started;
+        public virtual extern event DHMIApplicationEvents_DocumentCreatedEventHandler DocumentCreated;
+        public virtual extern event DHMIApplicationEvents_DocumentOpenedEventHandler DocumentOpened;
+        public virtual extern event DHMIApplicationEvents_DocumentSavedEventHandler DocumentSaved;
+        public virtual extern event DHMIApplicationEvents_ViewCreatedEventHandler ViewCreated;
+        public virtual extern event DHMIApplicationEvents_DocumentActivatedEventHandler DocumentActivated;
+        public virtual extern event DHMIApplicationEvents_WindowStateChangedEventHandler WindowStateChanged;
+        public virtual extern event DHMIApplicationEvents_MenuItemClickedEventHandler MenuItemClicked;
+        public virtual extern event DHMIApplicationEvents_ToolbarItemClickedEventHandler ToolbarItemClicked;
+        public virtual extern event DHMIApplicationEvents_BeforeQuitEventHandler BeforeQuit;
+        public virtual extern event DHMIApplicationEvents_BeforeVisibleFalseEventHandler BeforeVisibleFalse;
+        public virtual extern event DHMIApplicationEvents_DataLanguageChangedEventHandler DataLanguageChanged;
+        public virtual extern event DHMIApplicationEvents_DesktopLanguageChangedEventHandler DesktopLanguageChanged;
+        public virtual extern event DHMIApplicationEvents_BeforeDocumentCloseEventHandler BeforeDocumentClose;
+        public virtual extern event DHMIApplicationEvents_BeforeDocumentSaveEventHandler BeforeDocumentSave;
+        public virtual extern event DHMIApplicationEvents_NewLibraryObjectEventHandler NewLibraryObject;
+        public virtual extern event DHMIApplicationEvents_BeforeLibraryObjectDeleteEventHandler BeforeLibraryObjectDelete;
+        public virtual extern event DHMIApplicationEvents_BeforeLibraryFolderDeleteEventHandler BeforeLibraryFolderDelete;
+        public virtual extern event DHMIApplicationEvents_NewLibraryFolderEventHandler NewLibraryFolder;
+        public virtual extern event DHMIApplicationEvents_LibraryObjectRenamedEventHandler LibraryObjectRenamed;
+        public virtual extern event DHMIApplicationEvents_LibraryFolderRenamedEventHandler LibraryFolderRenamed;
     }
 }

@@ -213,19 +213,19 @@ namespace grafexe {
         void DesktopLanguageChanged([System.Runtime.InteropServices.In()] int lCID);
         
         /// <summary>
-        /// Cancel is a pure out parameter, unlike BeforeQuit. The handler must assign it on every
-        /// path (C# requires this), and the value it had on entry is never passed in.
+        /// Cancel is in/out as for BeforeQuit, but the handler takes it as out: it must assign it on
+        /// every path (C# requires this) and never sees the value it had on entry.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(501)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void BeforeDocumentClose([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document Document, out bool Cancel);
+        void BeforeDocumentClose([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document Document, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool Cancel);
         
         /// <summary>
-        /// Same out-only Cancel as BeforeDocumentClose: it must be assigned by every handler.
+        /// Same Cancel as BeforeDocumentClose: it must be assigned by every handler.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(503)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void BeforeDocumentSave([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document Document, out bool Cancel);
+        void BeforeDocumentSave([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document Document, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool Cancel);
         
         /// <summary>
         /// The library item arrives as an in-only interface pointer.
@@ -235,18 +235,18 @@ namespace grafexe {
         void NewLibraryObject([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] HMIFolderItem LibObject);
         
         /// <summary>
-        /// Out-only Cancel: the handler has to assign it before returning.
+        /// Same Cancel as BeforeDocumentClose: the handler has to assign it before returning.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(703)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void BeforeLibraryObjectDelete([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] HMIFolderItem LibObject, out bool Cancel);
+        void BeforeLibraryObjectDelete([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] HMIFolderItem LibObject, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool Cancel);
         
         /// <summary>
-        /// Out-only Cancel, same contract as BeforeLibraryObjectDelete.
+        /// Same Cancel contract as BeforeLibraryObjectDelete.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(704)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        void BeforeLibraryFolderDelete([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] HMIFolderItem LibObject, out bool Cancel);
+        void BeforeLibraryFolderDelete([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] HMIFolderItem LibObject, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool Cancel);
         
         [System.Runtime.InteropServices.DispIdAttribute(705)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -268,8 +268,8 @@ namespace grafexe {
     }
     
     /// <summary>
-    /// These delegates mirror the event interface methods one for one. Their parameter directions
-    /// (out versus ref) must match the interface exactly, or the event signatures will not line up.
+    /// These delegates mirror the event interface methods one for one. Where the interface's Cancel
+    /// is ref but the delegate's is out, the sink helper passes the flag on as out.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DHMIApplicationEvents_BeforeDocumentCloseEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document Document, out bool Cancel);
