@@ -172,10 +172,9 @@ namespace grafexe
 		{
 			if (m_BeforeDocumentCloseDelegate != null)
 			{
-				// The handler takes b as an out parameter, so it must assign it and never sees the
-				// value the caller passed in. With no handler attached, b keeps the caller's value
-				// unchanged.
-				m_BeforeDocumentCloseDelegate(a, out b);
+				// The handler takes b by ref, so it sees the incoming flag and may leave it alone or
+				// change it. With no handler attached, b keeps the caller's value unchanged.
+				m_BeforeDocumentCloseDelegate(a, ref b);
 			}
 			return;
 		}
@@ -183,9 +182,9 @@ namespace grafexe
 		{
 			if (m_BeforeDocumentSaveDelegate != null)
 			{
-				// As with the close notice, the handler must set b through out. With no handler,
+				// As with the close notice, the handler may change b through ref. With no handler,
 				// the caller's value passes back untouched.
-				m_BeforeDocumentSaveDelegate(a, out b);
+				m_BeforeDocumentSaveDelegate(a, ref b);
 			}
 			return;
 		}
@@ -201,9 +200,9 @@ namespace grafexe
 		{
 			if (m_BeforeLibraryObjectDeleteDelegate != null)
 			{
-				// b passes to the handler as out, so the handler must always assign it. With no
+				// b passes to the handler by ref, so the handler may leave it as it came in. With no
 				// handler attached, b returns exactly as the caller supplied it.
-				m_BeforeLibraryObjectDeleteDelegate(a, out b);
+				m_BeforeLibraryObjectDeleteDelegate(a, ref b);
 			}
 			return;
 		}
@@ -211,9 +210,9 @@ namespace grafexe
 		{
 			if (m_BeforeLibraryFolderDeleteDelegate != null)
 			{
-				// Same out rule as object deletion: the handler must assign b, and without one b
+				// Same ref rule as object deletion: the handler may change b, and without one b
 				// is left as it came in.
-				m_BeforeLibraryFolderDeleteDelegate(a, out b);
+				m_BeforeLibraryFolderDeleteDelegate(a, ref b);
 			}
 			return;
 		}

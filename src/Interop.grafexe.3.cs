@@ -213,15 +213,14 @@ namespace grafexe {
         void DesktopLanguageChanged([System.Runtime.InteropServices.In()] int lCID);
         
         /// <summary>
-        /// Cancel is in/out as for BeforeQuit, but the handler takes it as out: it must assign it on
-        /// every path (C# requires this) and never sees the value it had on entry.
+        /// Cancel is in/out as for BeforeQuit: the handler sees the current value and may leave it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(501)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void BeforeDocumentClose([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document Document, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool Cancel);
         
         /// <summary>
-        /// Same Cancel as BeforeDocumentClose: it must be assigned by every handler.
+        /// Same in/out Cancel as BeforeDocumentClose.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(503)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -235,7 +234,7 @@ namespace grafexe {
         void NewLibraryObject([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] HMIFolderItem LibObject);
         
         /// <summary>
-        /// Same Cancel as BeforeDocumentClose: the handler has to assign it before returning.
+        /// Same in/out Cancel as BeforeDocumentClose.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(703)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -268,20 +267,20 @@ namespace grafexe {
     }
     
     /// <summary>
-    /// These delegates mirror the event interface methods one for one. Where the interface's Cancel
-    /// is ref but the delegate's is out, the sink helper passes the flag on as out.
+    /// These delegates mirror the event interface methods one for one. Their parameter directions
+    /// (out versus ref) must match the interface exactly, or the event signatures will not line up.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void DHMIApplicationEvents_BeforeDocumentCloseEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document Document, out bool Cancel);
+    public delegate void DHMIApplicationEvents_BeforeDocumentCloseEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document Document, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool Cancel);
     
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void DHMIApplicationEvents_BeforeDocumentSaveEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document Document, out bool Cancel);
+    public delegate void DHMIApplicationEvents_BeforeDocumentSaveEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document Document, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool Cancel);
     
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void DHMIApplicationEvents_BeforeLibraryFolderDeleteEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] HMIFolderItem LibObject, out bool Cancel);
+    public delegate void DHMIApplicationEvents_BeforeLibraryFolderDeleteEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] HMIFolderItem LibObject, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool Cancel);
     
     [System.Runtime.InteropServices.ComVisible(false)]
-    public delegate void DHMIApplicationEvents_BeforeLibraryObjectDeleteEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] HMIFolderItem LibObject, out bool Cancel);
+    public delegate void DHMIApplicationEvents_BeforeLibraryObjectDeleteEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] HMIFolderItem LibObject, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool Cancel);
     
     /// <summary>
     /// ref with [In, Out] keeps the two-way Cancel contract of BeforeQuit.

@@ -24,7 +24,9 @@ public class EventTests
         HMIFolderItem renamed = null;
         string oldName = null;
         events.BeforeQuit += (ref bool Cancel) => Cancel = true;
-        events.BeforeDocumentClose += (Document Document, out bool Cancel) => Cancel = true;
+        events.BeforeDocumentClose += (Document Document, ref bool Cancel) => Cancel = true;
+        // A later handler that leaves Cancel alone keeps the earlier handler's veto.
+        events.BeforeDocumentClose += (Document Document, ref bool Cancel) => { };
         events.DataLanguageChanged += lCID => language = lCID;
         events.LibraryObjectRenamed += (LibObject, OldName) => { renamed = LibObject; oldName = OldName; };
 
