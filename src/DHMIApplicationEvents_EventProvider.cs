@@ -42,7 +42,7 @@ namespace grafexe
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
-		public void add_Started(DHMIApplicationEvents_StartedEventHandler d0)
+		public void add_Started(DHMIApplicationEvents_StartedEventHandler handler)
 		{
 			// The lock is held across the COM Advise call, so a slow or reentrant source blocks
 			// every other add and remove on this provider until Advise returns.
@@ -61,12 +61,12 @@ namespace grafexe
 				DHMIApplicationEvents_SinkHelper obj = new DHMIApplicationEvents_SinkHelper();
 				int pdwCookie = 0;
 				// If Advise throws, the helper is never stored, so the list and cookies stay as
-				// they were. A null d0 is not rejected and is still advised.
+				// they were. A null handler is not rejected and is still advised.
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				// The cookie is the only handle Unadvise accepts, so it must be stored on the
 				// helper that remove will later find.
 				obj.m_dwCookie = pdwCookie;
-				obj.m_StartedDelegate = d0;
+				obj.m_StartedDelegate = handler;
 				// The helper is listed only after Advise succeeds, so every listed helper has a
 				// live cookie.
 				m_aEventSinkHelpers.Add(obj);
@@ -78,11 +78,11 @@ namespace grafexe
 		}
 
 		/// <summary>
-		/// Removes at most one subscription, the earliest one added whose delegate equals d0.
-		/// Adding the same handler twice needs two removes. A null d0 or an unknown handler removes
-		/// nothing.
+		/// Removes at most one subscription, the earliest one added whose delegate equals handler.
+		/// Adding the same handler twice needs two removes. A null handler or an unknown handler
+		/// removes nothing.
 		/// </summary>
-		public void remove_Started(DHMIApplicationEvents_StartedEventHandler d0)
+		public void remove_Started(DHMIApplicationEvents_StartedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -100,7 +100,7 @@ namespace grafexe
 						// Delegate.Equals compares the target and the method, so an equal delegate
 						// built anew still matches. Helpers created for other events have this
 						// field null and are skipped.
-						if (sinkHelper.m_StartedDelegate != null && sinkHelper.m_StartedDelegate.Equals(d0))
+						if (sinkHelper.m_StartedDelegate != null && sinkHelper.m_StartedDelegate.Equals(handler))
 						{
 							// The helper leaves the list before Unadvise runs. If Unadvise throws,
 							// the helper is already gone from the list and its cookie is lost to
@@ -136,7 +136,7 @@ namespace grafexe
 		/// The same pattern as add_Started, storing the handler in the helper's DocumentCreated
 		/// field.
 		/// </summary>
-		public void add_DocumentCreated(DHMIApplicationEvents_DocumentCreatedEventHandler d0)
+		public void add_DocumentCreated(DHMIApplicationEvents_DocumentCreatedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -149,7 +149,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_DocumentCreatedDelegate = d0;
+				obj.m_DocumentCreatedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -162,7 +162,7 @@ namespace grafexe
 		/// The same rules as remove_Started: the first equal DocumentCreated handler is unadvised,
 		/// and the connection is released when it was the last helper of any kind.
 		/// </summary>
-		public void remove_DocumentCreated(DHMIApplicationEvents_DocumentCreatedEventHandler d0)
+		public void remove_DocumentCreated(DHMIApplicationEvents_DocumentCreatedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -173,7 +173,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_DocumentCreatedDelegate != null && sinkHelper.m_DocumentCreatedDelegate.Equals(d0))
+						if (sinkHelper.m_DocumentCreatedDelegate != null && sinkHelper.m_DocumentCreatedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -198,7 +198,7 @@ namespace grafexe
 		/// Advises a new helper carrying only the DocumentOpened handler, connecting first if no
 		/// helper exists.
 		/// </summary>
-		public void add_DocumentOpened(DHMIApplicationEvents_DocumentOpenedEventHandler d0)
+		public void add_DocumentOpened(DHMIApplicationEvents_DocumentOpenedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -211,7 +211,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_DocumentOpenedDelegate = d0;
+				obj.m_DocumentOpenedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -224,7 +224,7 @@ namespace grafexe
 		/// Removes the earliest equal DocumentOpened handler. Helpers for other events keep the
 		/// connection alive.
 		/// </summary>
-		public void remove_DocumentOpened(DHMIApplicationEvents_DocumentOpenedEventHandler d0)
+		public void remove_DocumentOpened(DHMIApplicationEvents_DocumentOpenedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -235,7 +235,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_DocumentOpenedDelegate != null && sinkHelper.m_DocumentOpenedDelegate.Equals(d0))
+						if (sinkHelper.m_DocumentOpenedDelegate != null && sinkHelper.m_DocumentOpenedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -259,7 +259,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the DocumentSaved handler.
 		/// </summary>
-		public void add_DocumentSaved(DHMIApplicationEvents_DocumentSavedEventHandler d0)
+		public void add_DocumentSaved(DHMIApplicationEvents_DocumentSavedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -272,7 +272,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_DocumentSavedDelegate = d0;
+				obj.m_DocumentSavedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -285,7 +285,7 @@ namespace grafexe
 		/// Removes the earliest equal DocumentSaved handler, releasing the connection point only if
 		/// the list held just that helper.
 		/// </summary>
-		public void remove_DocumentSaved(DHMIApplicationEvents_DocumentSavedEventHandler d0)
+		public void remove_DocumentSaved(DHMIApplicationEvents_DocumentSavedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -296,7 +296,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_DocumentSavedDelegate != null && sinkHelper.m_DocumentSavedDelegate.Equals(d0))
+						if (sinkHelper.m_DocumentSavedDelegate != null && sinkHelper.m_DocumentSavedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -320,7 +320,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the ViewCreated handler.
 		/// </summary>
-		public void add_ViewCreated(DHMIApplicationEvents_ViewCreatedEventHandler d0)
+		public void add_ViewCreated(DHMIApplicationEvents_ViewCreatedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -333,7 +333,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_ViewCreatedDelegate = d0;
+				obj.m_ViewCreatedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -346,7 +346,7 @@ namespace grafexe
 		/// Removes the earliest equal ViewCreated handler. Another copy of the same delegate stays
 		/// advised.
 		/// </summary>
-		public void remove_ViewCreated(DHMIApplicationEvents_ViewCreatedEventHandler d0)
+		public void remove_ViewCreated(DHMIApplicationEvents_ViewCreatedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -357,7 +357,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_ViewCreatedDelegate != null && sinkHelper.m_ViewCreatedDelegate.Equals(d0))
+						if (sinkHelper.m_ViewCreatedDelegate != null && sinkHelper.m_ViewCreatedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -381,7 +381,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the DocumentActivated handler.
 		/// </summary>
-		public void add_DocumentActivated(DHMIApplicationEvents_DocumentActivatedEventHandler d0)
+		public void add_DocumentActivated(DHMIApplicationEvents_DocumentActivatedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -394,7 +394,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_DocumentActivatedDelegate = d0;
+				obj.m_DocumentActivatedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -407,7 +407,7 @@ namespace grafexe
 		/// Removes the earliest equal DocumentActivated handler, following the same release rule as
 		/// remove_Started.
 		/// </summary>
-		public void remove_DocumentActivated(DHMIApplicationEvents_DocumentActivatedEventHandler d0)
+		public void remove_DocumentActivated(DHMIApplicationEvents_DocumentActivatedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -418,7 +418,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_DocumentActivatedDelegate != null && sinkHelper.m_DocumentActivatedDelegate.Equals(d0))
+						if (sinkHelper.m_DocumentActivatedDelegate != null && sinkHelper.m_DocumentActivatedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -442,7 +442,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the WindowStateChanged handler.
 		/// </summary>
-		public void add_WindowStateChanged(DHMIApplicationEvents_WindowStateChangedEventHandler d0)
+		public void add_WindowStateChanged(DHMIApplicationEvents_WindowStateChangedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -455,7 +455,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_WindowStateChangedDelegate = d0;
+				obj.m_WindowStateChangedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -467,7 +467,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal WindowStateChanged handler.
 		/// </summary>
-		public void remove_WindowStateChanged(DHMIApplicationEvents_WindowStateChangedEventHandler d0)
+		public void remove_WindowStateChanged(DHMIApplicationEvents_WindowStateChangedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -478,7 +478,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_WindowStateChangedDelegate != null && sinkHelper.m_WindowStateChangedDelegate.Equals(d0))
+						if (sinkHelper.m_WindowStateChangedDelegate != null && sinkHelper.m_WindowStateChangedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -502,7 +502,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the MenuItemClicked handler.
 		/// </summary>
-		public void add_MenuItemClicked(DHMIApplicationEvents_MenuItemClickedEventHandler d0)
+		public void add_MenuItemClicked(DHMIApplicationEvents_MenuItemClickedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -515,7 +515,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_MenuItemClickedDelegate = d0;
+				obj.m_MenuItemClickedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -527,7 +527,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal MenuItemClicked handler.
 		/// </summary>
-		public void remove_MenuItemClicked(DHMIApplicationEvents_MenuItemClickedEventHandler d0)
+		public void remove_MenuItemClicked(DHMIApplicationEvents_MenuItemClickedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -538,7 +538,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_MenuItemClickedDelegate != null && sinkHelper.m_MenuItemClickedDelegate.Equals(d0))
+						if (sinkHelper.m_MenuItemClickedDelegate != null && sinkHelper.m_MenuItemClickedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -562,7 +562,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the ToolbarItemClicked handler.
 		/// </summary>
-		public void add_ToolbarItemClicked(DHMIApplicationEvents_ToolbarItemClickedEventHandler d0)
+		public void add_ToolbarItemClicked(DHMIApplicationEvents_ToolbarItemClickedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -575,7 +575,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_ToolbarItemClickedDelegate = d0;
+				obj.m_ToolbarItemClickedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -587,7 +587,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal ToolbarItemClicked handler.
 		/// </summary>
-		public void remove_ToolbarItemClicked(DHMIApplicationEvents_ToolbarItemClickedEventHandler d0)
+		public void remove_ToolbarItemClicked(DHMIApplicationEvents_ToolbarItemClickedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -598,7 +598,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_ToolbarItemClickedDelegate != null && sinkHelper.m_ToolbarItemClickedDelegate.Equals(d0))
+						if (sinkHelper.m_ToolbarItemClickedDelegate != null && sinkHelper.m_ToolbarItemClickedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -622,7 +622,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the BeforeQuit handler.
 		/// </summary>
-		public void add_BeforeQuit(DHMIApplicationEvents_BeforeQuitEventHandler d0)
+		public void add_BeforeQuit(DHMIApplicationEvents_BeforeQuitEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -635,7 +635,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_BeforeQuitDelegate = d0;
+				obj.m_BeforeQuitDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -648,7 +648,7 @@ namespace grafexe
 		/// Removes the earliest equal BeforeQuit handler, releasing the connection point if it was
 		/// the only helper left.
 		/// </summary>
-		public void remove_BeforeQuit(DHMIApplicationEvents_BeforeQuitEventHandler d0)
+		public void remove_BeforeQuit(DHMIApplicationEvents_BeforeQuitEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -659,7 +659,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_BeforeQuitDelegate != null && sinkHelper.m_BeforeQuitDelegate.Equals(d0))
+						if (sinkHelper.m_BeforeQuitDelegate != null && sinkHelper.m_BeforeQuitDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -683,7 +683,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the BeforeVisibleFalse handler.
 		/// </summary>
-		public void add_BeforeVisibleFalse(DHMIApplicationEvents_BeforeVisibleFalseEventHandler d0)
+		public void add_BeforeVisibleFalse(DHMIApplicationEvents_BeforeVisibleFalseEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -696,7 +696,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_BeforeVisibleFalseDelegate = d0;
+				obj.m_BeforeVisibleFalseDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -708,7 +708,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal BeforeVisibleFalse handler.
 		/// </summary>
-		public void remove_BeforeVisibleFalse(DHMIApplicationEvents_BeforeVisibleFalseEventHandler d0)
+		public void remove_BeforeVisibleFalse(DHMIApplicationEvents_BeforeVisibleFalseEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -719,7 +719,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_BeforeVisibleFalseDelegate != null && sinkHelper.m_BeforeVisibleFalseDelegate.Equals(d0))
+						if (sinkHelper.m_BeforeVisibleFalseDelegate != null && sinkHelper.m_BeforeVisibleFalseDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -743,7 +743,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the DataLanguageChanged handler.
 		/// </summary>
-		public void add_DataLanguageChanged(DHMIApplicationEvents_DataLanguageChangedEventHandler d0)
+		public void add_DataLanguageChanged(DHMIApplicationEvents_DataLanguageChangedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -756,7 +756,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_DataLanguageChangedDelegate = d0;
+				obj.m_DataLanguageChangedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -768,7 +768,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal DataLanguageChanged handler.
 		/// </summary>
-		public void remove_DataLanguageChanged(DHMIApplicationEvents_DataLanguageChangedEventHandler d0)
+		public void remove_DataLanguageChanged(DHMIApplicationEvents_DataLanguageChangedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -779,7 +779,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_DataLanguageChangedDelegate != null && sinkHelper.m_DataLanguageChangedDelegate.Equals(d0))
+						if (sinkHelper.m_DataLanguageChangedDelegate != null && sinkHelper.m_DataLanguageChangedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -803,7 +803,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the DesktopLanguageChanged handler.
 		/// </summary>
-		public void add_DesktopLanguageChanged(DHMIApplicationEvents_DesktopLanguageChangedEventHandler d0)
+		public void add_DesktopLanguageChanged(DHMIApplicationEvents_DesktopLanguageChangedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -816,7 +816,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_DesktopLanguageChangedDelegate = d0;
+				obj.m_DesktopLanguageChangedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -828,7 +828,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal DesktopLanguageChanged handler.
 		/// </summary>
-		public void remove_DesktopLanguageChanged(DHMIApplicationEvents_DesktopLanguageChangedEventHandler d0)
+		public void remove_DesktopLanguageChanged(DHMIApplicationEvents_DesktopLanguageChangedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -839,7 +839,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_DesktopLanguageChangedDelegate != null && sinkHelper.m_DesktopLanguageChangedDelegate.Equals(d0))
+						if (sinkHelper.m_DesktopLanguageChangedDelegate != null && sinkHelper.m_DesktopLanguageChangedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -863,7 +863,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the BeforeDocumentClose handler.
 		/// </summary>
-		public void add_BeforeDocumentClose(DHMIApplicationEvents_BeforeDocumentCloseEventHandler d0)
+		public void add_BeforeDocumentClose(DHMIApplicationEvents_BeforeDocumentCloseEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -876,7 +876,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_BeforeDocumentCloseDelegate = d0;
+				obj.m_BeforeDocumentCloseDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -888,7 +888,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal BeforeDocumentClose handler.
 		/// </summary>
-		public void remove_BeforeDocumentClose(DHMIApplicationEvents_BeforeDocumentCloseEventHandler d0)
+		public void remove_BeforeDocumentClose(DHMIApplicationEvents_BeforeDocumentCloseEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -899,7 +899,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_BeforeDocumentCloseDelegate != null && sinkHelper.m_BeforeDocumentCloseDelegate.Equals(d0))
+						if (sinkHelper.m_BeforeDocumentCloseDelegate != null && sinkHelper.m_BeforeDocumentCloseDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -923,7 +923,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the BeforeDocumentSave handler.
 		/// </summary>
-		public void add_BeforeDocumentSave(DHMIApplicationEvents_BeforeDocumentSaveEventHandler d0)
+		public void add_BeforeDocumentSave(DHMIApplicationEvents_BeforeDocumentSaveEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -936,7 +936,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_BeforeDocumentSaveDelegate = d0;
+				obj.m_BeforeDocumentSaveDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -948,7 +948,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal BeforeDocumentSave handler.
 		/// </summary>
-		public void remove_BeforeDocumentSave(DHMIApplicationEvents_BeforeDocumentSaveEventHandler d0)
+		public void remove_BeforeDocumentSave(DHMIApplicationEvents_BeforeDocumentSaveEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -959,7 +959,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_BeforeDocumentSaveDelegate != null && sinkHelper.m_BeforeDocumentSaveDelegate.Equals(d0))
+						if (sinkHelper.m_BeforeDocumentSaveDelegate != null && sinkHelper.m_BeforeDocumentSaveDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -983,7 +983,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the NewLibraryObject handler.
 		/// </summary>
-		public void add_NewLibraryObject(DHMIApplicationEvents_NewLibraryObjectEventHandler d0)
+		public void add_NewLibraryObject(DHMIApplicationEvents_NewLibraryObjectEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -996,7 +996,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_NewLibraryObjectDelegate = d0;
+				obj.m_NewLibraryObjectDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -1008,7 +1008,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal NewLibraryObject handler.
 		/// </summary>
-		public void remove_NewLibraryObject(DHMIApplicationEvents_NewLibraryObjectEventHandler d0)
+		public void remove_NewLibraryObject(DHMIApplicationEvents_NewLibraryObjectEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1019,7 +1019,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_NewLibraryObjectDelegate != null && sinkHelper.m_NewLibraryObjectDelegate.Equals(d0))
+						if (sinkHelper.m_NewLibraryObjectDelegate != null && sinkHelper.m_NewLibraryObjectDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1043,7 +1043,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the BeforeLibraryObjectDelete handler.
 		/// </summary>
-		public void add_BeforeLibraryObjectDelete(DHMIApplicationEvents_BeforeLibraryObjectDeleteEventHandler d0)
+		public void add_BeforeLibraryObjectDelete(DHMIApplicationEvents_BeforeLibraryObjectDeleteEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1056,7 +1056,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_BeforeLibraryObjectDeleteDelegate = d0;
+				obj.m_BeforeLibraryObjectDeleteDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -1068,7 +1068,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal BeforeLibraryObjectDelete handler.
 		/// </summary>
-		public void remove_BeforeLibraryObjectDelete(DHMIApplicationEvents_BeforeLibraryObjectDeleteEventHandler d0)
+		public void remove_BeforeLibraryObjectDelete(DHMIApplicationEvents_BeforeLibraryObjectDeleteEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1079,7 +1079,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_BeforeLibraryObjectDeleteDelegate != null && sinkHelper.m_BeforeLibraryObjectDeleteDelegate.Equals(d0))
+						if (sinkHelper.m_BeforeLibraryObjectDeleteDelegate != null && sinkHelper.m_BeforeLibraryObjectDeleteDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1103,7 +1103,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the BeforeLibraryFolderDelete handler.
 		/// </summary>
-		public void add_BeforeLibraryFolderDelete(DHMIApplicationEvents_BeforeLibraryFolderDeleteEventHandler d0)
+		public void add_BeforeLibraryFolderDelete(DHMIApplicationEvents_BeforeLibraryFolderDeleteEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1116,7 +1116,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_BeforeLibraryFolderDeleteDelegate = d0;
+				obj.m_BeforeLibraryFolderDeleteDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -1128,7 +1128,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal BeforeLibraryFolderDelete handler.
 		/// </summary>
-		public void remove_BeforeLibraryFolderDelete(DHMIApplicationEvents_BeforeLibraryFolderDeleteEventHandler d0)
+		public void remove_BeforeLibraryFolderDelete(DHMIApplicationEvents_BeforeLibraryFolderDeleteEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1139,7 +1139,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_BeforeLibraryFolderDeleteDelegate != null && sinkHelper.m_BeforeLibraryFolderDeleteDelegate.Equals(d0))
+						if (sinkHelper.m_BeforeLibraryFolderDeleteDelegate != null && sinkHelper.m_BeforeLibraryFolderDeleteDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1163,7 +1163,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the NewLibraryFolder handler.
 		/// </summary>
-		public void add_NewLibraryFolder(DHMIApplicationEvents_NewLibraryFolderEventHandler d0)
+		public void add_NewLibraryFolder(DHMIApplicationEvents_NewLibraryFolderEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1176,7 +1176,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_NewLibraryFolderDelegate = d0;
+				obj.m_NewLibraryFolderDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -1188,7 +1188,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal NewLibraryFolder handler.
 		/// </summary>
-		public void remove_NewLibraryFolder(DHMIApplicationEvents_NewLibraryFolderEventHandler d0)
+		public void remove_NewLibraryFolder(DHMIApplicationEvents_NewLibraryFolderEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1199,7 +1199,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_NewLibraryFolderDelegate != null && sinkHelper.m_NewLibraryFolderDelegate.Equals(d0))
+						if (sinkHelper.m_NewLibraryFolderDelegate != null && sinkHelper.m_NewLibraryFolderDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1223,7 +1223,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the LibraryObjectRenamed handler.
 		/// </summary>
-		public void add_LibraryObjectRenamed(DHMIApplicationEvents_LibraryObjectRenamedEventHandler d0)
+		public void add_LibraryObjectRenamed(DHMIApplicationEvents_LibraryObjectRenamedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1236,7 +1236,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_LibraryObjectRenamedDelegate = d0;
+				obj.m_LibraryObjectRenamedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -1248,7 +1248,7 @@ namespace grafexe
 		/// <summary>
 		/// Removes the earliest equal LibraryObjectRenamed handler.
 		/// </summary>
-		public void remove_LibraryObjectRenamed(DHMIApplicationEvents_LibraryObjectRenamedEventHandler d0)
+		public void remove_LibraryObjectRenamed(DHMIApplicationEvents_LibraryObjectRenamedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1259,7 +1259,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_LibraryObjectRenamedDelegate != null && sinkHelper.m_LibraryObjectRenamedDelegate.Equals(d0))
+						if (sinkHelper.m_LibraryObjectRenamedDelegate != null && sinkHelper.m_LibraryObjectRenamedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1283,7 +1283,7 @@ namespace grafexe
 		/// <summary>
 		/// Advises a new helper carrying only the LibraryFolderRenamed handler.
 		/// </summary>
-		public void add_LibraryFolderRenamed(DHMIApplicationEvents_LibraryFolderRenamedEventHandler d0)
+		public void add_LibraryFolderRenamed(DHMIApplicationEvents_LibraryFolderRenamedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1296,7 +1296,7 @@ namespace grafexe
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(obj, out pdwCookie);
 				obj.m_dwCookie = pdwCookie;
-				obj.m_LibraryFolderRenamedDelegate = d0;
+				obj.m_LibraryFolderRenamedDelegate = handler;
 				m_aEventSinkHelpers.Add(obj);
 			}
 			finally
@@ -1309,7 +1309,7 @@ namespace grafexe
 		/// Removes the earliest equal LibraryFolderRenamed handler, releasing the connection point
 		/// if it was the last helper listed.
 		/// </summary>
-		public void remove_LibraryFolderRenamed(DHMIApplicationEvents_LibraryFolderRenamedEventHandler d0)
+		public void remove_LibraryFolderRenamed(DHMIApplicationEvents_LibraryFolderRenamedEventHandler handler)
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -1320,7 +1320,7 @@ namespace grafexe
 					for (int i = 0; i < count; i++)
 					{
 						DHMIApplicationEvents_SinkHelper sinkHelper = (DHMIApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if (sinkHelper.m_LibraryFolderRenamedDelegate != null && sinkHelper.m_LibraryFolderRenamedDelegate.Equals(d0))
+						if (sinkHelper.m_LibraryFolderRenamedDelegate != null && sinkHelper.m_LibraryFolderRenamedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

@@ -69,43 +69,43 @@ namespace grafexe
 			}
 			return;
 		}
-		public void DocumentCreated(grafexe.Document a)
+		public void DocumentCreated(grafexe.Document Document)
 		{
 			if (m_DocumentCreatedDelegate != null)
 			{
-				m_DocumentCreatedDelegate(a);
+				m_DocumentCreatedDelegate(Document);
 			}
 			return;
 		}
-		public void DocumentOpened(grafexe.Document a)
+		public void DocumentOpened(grafexe.Document Document)
 		{
 			if (m_DocumentOpenedDelegate != null)
 			{
-				m_DocumentOpenedDelegate(a);
+				m_DocumentOpenedDelegate(Document);
 			}
 			return;
 		}
-		public void DocumentSaved(grafexe.Document a)
+		public void DocumentSaved(grafexe.Document Document)
 		{
 			if (m_DocumentSavedDelegate != null)
 			{
-				m_DocumentSavedDelegate(a);
+				m_DocumentSavedDelegate(Document);
 			}
 			return;
 		}
-		public void ViewCreated(grafexe.HMIView a)
+		public void ViewCreated(grafexe.HMIView pView)
 		{
 			if (m_ViewCreatedDelegate != null)
 			{
-				m_ViewCreatedDelegate(a);
+				m_ViewCreatedDelegate(pView);
 			}
 			return;
 		}
-		public void DocumentActivated(grafexe.Document a)
+		public void DocumentActivated(grafexe.Document Document)
 		{
 			if (m_DocumentActivatedDelegate != null)
 			{
-				m_DocumentActivatedDelegate(a);
+				m_DocumentActivatedDelegate(Document);
 			}
 			return;
 		}
@@ -117,128 +117,129 @@ namespace grafexe
 			}
 			return;
 		}
-		public void MenuItemClicked(grafexe.HMIMenuItem a)
+		public void MenuItemClicked(grafexe.HMIMenuItem MenuItem)
 		{
 			if (m_MenuItemClickedDelegate != null)
 			{
-				m_MenuItemClickedDelegate(a);
+				m_MenuItemClickedDelegate(MenuItem);
 			}
 			return;
 		}
-		public void ToolbarItemClicked(grafexe.HMIToolbarItem a)
+		public void ToolbarItemClicked(grafexe.HMIToolbarItem ToolbarItem)
 		{
 			if (m_ToolbarItemClickedDelegate != null)
 			{
-				m_ToolbarItemClickedDelegate(a);
+				m_ToolbarItemClickedDelegate(ToolbarItem);
 			}
 			return;
 		}
-		public void BeforeQuit(ref bool a)
+		public void BeforeQuit(ref bool Cancel)
 		{
 			if (m_BeforeQuitDelegate != null)
 			{
-				// Here a is passed by ref, so the handler sees the incoming flag and may leave it
-				// alone or change it. With no handler, a is returned unchanged.
-				m_BeforeQuitDelegate(ref a);
+				// Here Cancel is passed by ref, so the handler sees the incoming flag and may leave
+				// it alone or change it. With no handler, Cancel is returned unchanged.
+				m_BeforeQuitDelegate(ref Cancel);
 			}
 			return;
 		}
-		public void BeforeVisibleFalse(ref bool a)
+		public void BeforeVisibleFalse(ref bool Cancel)
 		{
 			if (m_BeforeVisibleFalseDelegate != null)
 			{
 				// Same ref rule as BeforeQuit: with no handler, the flag goes back unchanged.
-				m_BeforeVisibleFalseDelegate(ref a);
+				m_BeforeVisibleFalseDelegate(ref Cancel);
 			}
 			return;
 		}
-		public void DataLanguageChanged(int a)
+		public void DataLanguageChanged(int lCID)
 		{
 			if (m_DataLanguageChangedDelegate != null)
 			{
-				m_DataLanguageChangedDelegate(a);
+				m_DataLanguageChangedDelegate(lCID);
 			}
 			return;
 		}
-		public void DesktopLanguageChanged(int a)
+		public void DesktopLanguageChanged(int lCID)
 		{
 			if (m_DesktopLanguageChangedDelegate != null)
 			{
-				m_DesktopLanguageChangedDelegate(a);
+				m_DesktopLanguageChangedDelegate(lCID);
 			}
 			return;
 		}
-		public void BeforeDocumentClose(grafexe.Document a, ref bool b)
+		public void BeforeDocumentClose(grafexe.Document Document, ref bool Cancel)
 		{
 			if (m_BeforeDocumentCloseDelegate != null)
 			{
-				// The handler takes b by ref, so it sees the incoming flag and may leave it alone or
-				// change it. With no handler attached, b keeps the caller's value unchanged.
-				m_BeforeDocumentCloseDelegate(a, ref b);
+				// The handler takes Cancel by ref, so it sees the incoming flag and may leave it
+				// alone or change it. With no handler attached, Cancel keeps the caller's value
+				// unchanged.
+				m_BeforeDocumentCloseDelegate(Document, ref Cancel);
 			}
 			return;
 		}
-		public void BeforeDocumentSave(grafexe.Document a, ref bool b)
+		public void BeforeDocumentSave(grafexe.Document Document, ref bool Cancel)
 		{
 			if (m_BeforeDocumentSaveDelegate != null)
 			{
-				// As with the close notice, the handler may change b through ref. With no handler,
-				// the caller's value passes back untouched.
-				m_BeforeDocumentSaveDelegate(a, ref b);
+				// As with the close notice, the handler may change Cancel through ref. With no
+				// handler, the caller's value passes back untouched.
+				m_BeforeDocumentSaveDelegate(Document, ref Cancel);
 			}
 			return;
 		}
-		public void NewLibraryObject(grafexe.HMIFolderItem a)
+		public void NewLibraryObject(grafexe.HMIFolderItem LibObject)
 		{
 			if (m_NewLibraryObjectDelegate != null)
 			{
-				m_NewLibraryObjectDelegate(a);
+				m_NewLibraryObjectDelegate(LibObject);
 			}
 			return;
 		}
-		public void BeforeLibraryObjectDelete(grafexe.HMIFolderItem a, ref bool b)
+		public void BeforeLibraryObjectDelete(grafexe.HMIFolderItem LibObject, ref bool Cancel)
 		{
 			if (m_BeforeLibraryObjectDeleteDelegate != null)
 			{
-				// b passes to the handler by ref, so the handler may leave it as it came in. With no
-				// handler attached, b returns exactly as the caller supplied it.
-				m_BeforeLibraryObjectDeleteDelegate(a, ref b);
+				// Cancel passes to the handler by ref, so the handler may leave it as it came in.
+				// With no handler attached, Cancel returns exactly as the caller supplied it.
+				m_BeforeLibraryObjectDeleteDelegate(LibObject, ref Cancel);
 			}
 			return;
 		}
-		public void BeforeLibraryFolderDelete(grafexe.HMIFolderItem a, ref bool b)
+		public void BeforeLibraryFolderDelete(grafexe.HMIFolderItem LibObject, ref bool Cancel)
 		{
 			if (m_BeforeLibraryFolderDeleteDelegate != null)
 			{
-				// Same ref rule as object deletion: the handler may change b, and without one b
-				// is left as it came in.
-				m_BeforeLibraryFolderDeleteDelegate(a, ref b);
+				// Same ref rule as object deletion: the handler may change Cancel, and without one
+				// Cancel is left as it came in.
+				m_BeforeLibraryFolderDeleteDelegate(LibObject, ref Cancel);
 			}
 			return;
 		}
-		public void NewLibraryFolder(grafexe.HMIFolderItem a)
+		public void NewLibraryFolder(grafexe.HMIFolderItem LibObject)
 		{
 			if (m_NewLibraryFolderDelegate != null)
 			{
-				m_NewLibraryFolderDelegate(a);
+				m_NewLibraryFolderDelegate(LibObject);
 			}
 			return;
 		}
-		public void LibraryObjectRenamed(grafexe.HMIFolderItem a, string b)
+		public void LibraryObjectRenamed(grafexe.HMIFolderItem LibObject, string OldName)
 		{
 			if (m_LibraryObjectRenamedDelegate != null)
 			{
-				// b is handed to the handler as received, so a null or empty name reaches it
+				// OldName is handed to the handler as received, so a null or empty name reaches it
 				// unchanged.
-				m_LibraryObjectRenamedDelegate(a, b);
+				m_LibraryObjectRenamedDelegate(LibObject, OldName);
 			}
 			return;
 		}
-		public void LibraryFolderRenamed(grafexe.HMIFolderItem a, string b)
+		public void LibraryFolderRenamed(grafexe.HMIFolderItem LibObject, string OldName)
 		{
 			if (m_LibraryFolderRenamedDelegate != null)
 			{
-				m_LibraryFolderRenamedDelegate(a, b);
+				m_LibraryFolderRenamedDelegate(LibObject, OldName);
 			}
 			return;
 		}

@@ -57,101 +57,101 @@ namespace grafexe
 		public DHMIDocumentEvents_ConnectionEventEventHandler m_ConnectionEventDelegate;
 
 		/// <summary>
-		/// The ref flag is passed straight through, so a value a handler writes to AbortFlag is
-		/// what the caller sees afterwards; with no handler it keeps its incoming value.
+		/// The ref flag is passed straight through, so a value a handler writes to CancelForwarding
+		/// is what the caller sees afterwards; with no handler it keeps its incoming value.
 		/// </summary>
-		public void Opened(ref bool AbortFlag)
+		public void Opened(ref bool CancelForwarding)
 		{
 			if (m_OpenedDelegate != null)
 			{
-				m_OpenedDelegate(ref AbortFlag);
+				m_OpenedDelegate(ref CancelForwarding);
 			}
 		}
 
-		public void Activated(ref bool AbortFlag)
+		public void Activated(ref bool CancelForwarding)
 		{
 			if (m_ActivatedDelegate != null)
 			{
-				m_ActivatedDelegate(ref AbortFlag);
+				m_ActivatedDelegate(ref CancelForwarding);
 			}
 		}
 
 		/// <summary>
-		/// Both flags go to the handler by reference, so it may change DocumentModified as well as
-		/// AbortFlag before the save proceeds.
+		/// Both flags go to the handler by reference, so it may change CancelForwarding as well as
+		/// Cancel before the save proceeds.
 		/// </summary>
-		public void BeforeSave(ref bool AbortFlag, ref bool DocumentModified)
+		public void BeforeSave(ref bool Cancel, ref bool CancelForwarding)
 		{
 			if (m_BeforeSaveDelegate != null)
 			{
-				m_BeforeSaveDelegate(ref AbortFlag, ref DocumentModified);
+				m_BeforeSaveDelegate(ref Cancel, ref CancelForwarding);
 			}
 		}
 
-		public void Saved(ref bool AbortFlag)
+		public void Saved(ref bool CancelForwarding)
 		{
 			if (m_SavedDelegate != null)
 			{
-				m_SavedDelegate(ref AbortFlag);
+				m_SavedDelegate(ref CancelForwarding);
 			}
 		}
 
-		public void BeforeClose(ref bool AbortFlag, ref bool DocumentModified)
+		public void BeforeClose(ref bool Cancel, ref bool CancelForwarding)
 		{
 			if (m_BeforeCloseDelegate != null)
 			{
-				m_BeforeCloseDelegate(ref AbortFlag, ref DocumentModified);
+				m_BeforeCloseDelegate(ref Cancel, ref CancelForwarding);
 			}
 		}
 
-		public void DocumentPropertyChanged(HMIProperty item, ref bool AbortFlag)
+		public void DocumentPropertyChanged(HMIProperty Property, ref bool CancelForwarding)
 		{
 			if (m_DocumentPropertyChangedDelegate != null)
 			{
-				m_DocumentPropertyChangedDelegate(item, ref AbortFlag);
+				m_DocumentPropertyChangedDelegate(Property, ref CancelForwarding);
 			}
 		}
 
-		public void HMIObjectAdded(HMIObject item, ref bool AbortFlag)
+		public void HMIObjectAdded(HMIObject ThisObject, ref bool CancelForwarding)
 		{
 			if (m_HMIObjectAddedDelegate != null)
 			{
-				m_HMIObjectAddedDelegate(item, ref AbortFlag);
+				m_HMIObjectAddedDelegate(ThisObject, ref CancelForwarding);
 			}
 		}
 
-		public void HMIObjectPropertyChanged(HMIProperty item, ref bool AbortFlag)
+		public void HMIObjectPropertyChanged(HMIProperty Property, ref bool CancelForwarding)
 		{
 			if (m_HMIObjectPropertyChangedDelegate != null)
 			{
-				m_HMIObjectPropertyChangedDelegate(item, ref AbortFlag);
+				m_HMIObjectPropertyChangedDelegate(Property, ref CancelForwarding);
 			}
 		}
 
 		/// <summary>
-		/// ObjectDeletedFlag, like AbortFlag, returns whatever the handler leaves in it.
+		/// CancelForwarding, like Cancel, returns whatever the handler leaves in it.
 		/// </summary>
-		public void BeforeHMIObjectDelete(HMIObject item, ref bool AbortFlag, ref bool ObjectDeletedFlag)
+		public void BeforeHMIObjectDelete(HMIObject ThisObject, ref bool Cancel, ref bool CancelForwarding)
 		{
 			if (m_BeforeHMIObjectDeleteDelegate != null)
 			{
-				m_BeforeHMIObjectDeleteDelegate(item, ref AbortFlag, ref ObjectDeletedFlag);
+				m_BeforeHMIObjectDeleteDelegate(ThisObject, ref Cancel, ref CancelForwarding);
 			}
 		}
 
-		public void HMIObjectMoved(HMIObject item, ref bool AbortFlag)
+		public void HMIObjectMoved(HMIObject ThisObject, ref bool CancelForwarding)
 		{
 			if (m_HMIObjectMovedDelegate != null)
 			{
-				m_HMIObjectMovedDelegate(item, ref AbortFlag);
+				m_HMIObjectMovedDelegate(ThisObject, ref CancelForwarding);
 			}
 		}
 
-		public void HMIObjectResized(HMIObject item, ref bool AbortFlag)
+		public void HMIObjectResized(HMIObject ThisObject, ref bool CancelForwarding)
 		{
 			if (m_HMIObjectResizedDelegate != null)
 			{
-				m_HMIObjectResizedDelegate(item, ref AbortFlag);
+				m_HMIObjectResizedDelegate(ThisObject, ref CancelForwarding);
 			}
 		}
 
@@ -159,55 +159,55 @@ namespace grafexe
 		/// Menu and toolbar clicks carry no ref flag, so a handler cannot report anything back for
 		/// these two events.
 		/// </summary>
-		public void MenuItemClicked(HMIMenuItem item)
+		public void MenuItemClicked(HMIMenuItem MenuItem)
 		{
 			if (m_MenuItemClickedDelegate != null)
 			{
-				m_MenuItemClickedDelegate(item);
+				m_MenuItemClickedDelegate(MenuItem);
 			}
 		}
 
-		public void ToolbarItemClicked(HMIToolbarItem item)
+		public void ToolbarItemClicked(HMIToolbarItem ToolbarItem)
 		{
 			if (m_ToolbarItemClickedDelegate != null)
 			{
-				m_ToolbarItemClickedDelegate(item);
+				m_ToolbarItemClickedDelegate(ToolbarItem);
 			}
 		}
 
-		public void ViewCreated(HMIView item, ref bool AbortFlag)
+		public void ViewCreated(HMIView pView, ref bool CancelForwarding)
 		{
 			if (m_ViewCreatedDelegate != null)
 			{
-				m_ViewCreatedDelegate(item, ref AbortFlag);
+				m_ViewCreatedDelegate(pView, ref CancelForwarding);
 			}
 		}
 
-		public void SelectionChanged(ref bool AbortFlag)
+		public void SelectionChanged(ref bool CancelForwarding)
 		{
 			if (m_SelectionChangedDelegate != null)
 			{
-				m_SelectionChangedDelegate(ref AbortFlag);
+				m_SelectionChangedDelegate(ref CancelForwarding);
 			}
 		}
 
-		public void LibraryObjectAdded(HMIFolderItem item, ref bool AbortFlag)
+		public void LibraryObjectAdded(HMIFolderItem LibObject, ref bool CancelForwarding)
 		{
 			if (m_LibraryObjectAddedDelegate != null)
 			{
-				m_LibraryObjectAddedDelegate(item, ref AbortFlag);
+				m_LibraryObjectAddedDelegate(LibObject, ref CancelForwarding);
 			}
 		}
 
 		/// <summary>
-		/// Both AbortFlag and RerouteConnection are returned by reference; they stay unchanged when
-		/// no handler is set.
+		/// Both CancelProcess and CancelForwarding are returned by reference; they stay unchanged
+		/// when no handler is set.
 		/// </summary>
-		public void ConnectionEvent(HMIConnectionEventType EventType, HMIObject InitialObject, HMIObject EndObject, ref bool AbortFlag, ref bool RerouteConnection)
+		public void ConnectionEvent(HMIConnectionEventType eConnEventType, HMIObject HMIConnector, HMIObject HMIConnectedObject, ref bool CancelProcess, ref bool CancelForwarding)
 		{
 			if (m_ConnectionEventDelegate != null)
 			{
-				m_ConnectionEventDelegate(EventType, InitialObject, EndObject, ref AbortFlag, ref RerouteConnection);
+				m_ConnectionEventDelegate(eConnEventType, HMIConnector, HMIConnectedObject, ref CancelProcess, ref CancelForwarding);
 			}
 		}
 
