@@ -43,7 +43,7 @@ namespace grafexe
             // A container without this connection point leaves pConnectionPoint null, so the
             // Advise in add_Execute would then fail.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -88,7 +88,7 @@ namespace grafexe
                             // Only the first helper whose delegate equals the handler is removed,
                             // so a handler added twice needs two removals.
                             if (((helper.m_ExecuteDelegate != null) 
-                                        && helper.m_ExecuteDelegate.Equals(((object)(handler)))))
+                                        && helper.m_ExecuteDelegate.Equals(handler)))
                             {
                                 // The helper leaves the list before Unadvise, so a failing
                                 // Unadvise still drops it from this provider.

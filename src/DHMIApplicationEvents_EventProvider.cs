@@ -36,7 +36,7 @@ namespace grafexe
 			// for Advise to accept it.
 			Guid riid = new Guid(new byte[] { 43, 46, 242, 217, 162, 167, 149, 69, 136, 47, 177, 134, 33, 178, 233, 170 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (IConnectionPoint)ppCP;
+			m_ConnectionPoint = ppCP;
 			// A fresh list replaces the null left by the last remove, so helpers from an earlier
 			// connection never mix with the new one.
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();

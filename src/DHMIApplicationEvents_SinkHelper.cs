@@ -67,7 +67,6 @@ namespace grafexe
 			{
 				m_StartedDelegate();
 			}
-			return;
 		}
 		public void DocumentCreated(grafexe.Document Document)
 		{
@@ -75,7 +74,6 @@ namespace grafexe
 			{
 				m_DocumentCreatedDelegate(Document);
 			}
-			return;
 		}
 		public void DocumentOpened(grafexe.Document Document)
 		{
@@ -83,7 +81,6 @@ namespace grafexe
 			{
 				m_DocumentOpenedDelegate(Document);
 			}
-			return;
 		}
 		public void DocumentSaved(grafexe.Document Document)
 		{
@@ -91,7 +88,6 @@ namespace grafexe
 			{
 				m_DocumentSavedDelegate(Document);
 			}
-			return;
 		}
 		public void ViewCreated(grafexe.HMIView pView)
 		{
@@ -99,7 +95,6 @@ namespace grafexe
 			{
 				m_ViewCreatedDelegate(pView);
 			}
-			return;
 		}
 		public void DocumentActivated(grafexe.Document Document)
 		{
@@ -107,7 +102,6 @@ namespace grafexe
 			{
 				m_DocumentActivatedDelegate(Document);
 			}
-			return;
 		}
 		public void WindowStateChanged()
 		{
@@ -115,7 +109,6 @@ namespace grafexe
 			{
 				m_WindowStateChangedDelegate();
 			}
-			return;
 		}
 		public void MenuItemClicked(grafexe.HMIMenuItem MenuItem)
 		{
@@ -123,7 +116,6 @@ namespace grafexe
 			{
 				m_MenuItemClickedDelegate(MenuItem);
 			}
-			return;
 		}
 		public void ToolbarItemClicked(grafexe.HMIToolbarItem ToolbarItem)
 		{
@@ -131,7 +123,6 @@ namespace grafexe
 			{
 				m_ToolbarItemClickedDelegate(ToolbarItem);
 			}
-			return;
 		}
 		public void BeforeQuit(ref bool Cancel)
 		{
@@ -141,7 +132,6 @@ namespace grafexe
 				// it alone or change it. With no handler, Cancel is returned unchanged.
 				m_BeforeQuitDelegate(ref Cancel);
 			}
-			return;
 		}
 		public void BeforeVisibleFalse(ref bool Cancel)
 		{
@@ -150,7 +140,6 @@ namespace grafexe
 				// Same ref rule as BeforeQuit: with no handler, the flag goes back unchanged.
 				m_BeforeVisibleFalseDelegate(ref Cancel);
 			}
-			return;
 		}
 		public void DataLanguageChanged(int lCID)
 		{
@@ -158,7 +147,6 @@ namespace grafexe
 			{
 				m_DataLanguageChangedDelegate(lCID);
 			}
-			return;
 		}
 		public void DesktopLanguageChanged(int lCID)
 		{
@@ -166,7 +154,6 @@ namespace grafexe
 			{
 				m_DesktopLanguageChangedDelegate(lCID);
 			}
-			return;
 		}
 		public void BeforeDocumentClose(grafexe.Document Document, ref bool Cancel)
 		{
@@ -177,7 +164,6 @@ namespace grafexe
 				// unchanged.
 				m_BeforeDocumentCloseDelegate(Document, ref Cancel);
 			}
-			return;
 		}
 		public void BeforeDocumentSave(grafexe.Document Document, ref bool Cancel)
 		{
@@ -187,7 +173,6 @@ namespace grafexe
 				// handler, the caller's value passes back untouched.
 				m_BeforeDocumentSaveDelegate(Document, ref Cancel);
 			}
-			return;
 		}
 		public void NewLibraryObject(grafexe.HMIFolderItem LibObject)
 		{
@@ -195,7 +180,6 @@ namespace grafexe
 			{
 				m_NewLibraryObjectDelegate(LibObject);
 			}
-			return;
 		}
 		public void BeforeLibraryObjectDelete(grafexe.HMIFolderItem LibObject, ref bool Cancel)
 		{
@@ -205,7 +189,6 @@ namespace grafexe
 				// With no handler attached, Cancel returns exactly as the caller supplied it.
 				m_BeforeLibraryObjectDeleteDelegate(LibObject, ref Cancel);
 			}
-			return;
 		}
 		public void BeforeLibraryFolderDelete(grafexe.HMIFolderItem LibObject, ref bool Cancel)
 		{
@@ -215,7 +198,6 @@ namespace grafexe
 				// Cancel is left as it came in.
 				m_BeforeLibraryFolderDeleteDelegate(LibObject, ref Cancel);
 			}
-			return;
 		}
 		public void NewLibraryFolder(grafexe.HMIFolderItem LibObject)
 		{
@@ -223,7 +205,6 @@ namespace grafexe
 			{
 				m_NewLibraryFolderDelegate(LibObject);
 			}
-			return;
 		}
 		public void LibraryObjectRenamed(grafexe.HMIFolderItem LibObject, string OldName)
 		{
@@ -233,7 +214,6 @@ namespace grafexe
 				// unchanged.
 				m_LibraryObjectRenamedDelegate(LibObject, OldName);
 			}
-			return;
 		}
 		public void LibraryFolderRenamed(grafexe.HMIFolderItem LibObject, string OldName)
 		{
@@ -241,7 +221,6 @@ namespace grafexe
 			{
 				m_LibraryFolderRenamedDelegate(LibObject, OldName);
 			}
-			return;
 		}
 		internal DHMIApplicationEvents_SinkHelper()
 		{

@@ -35,7 +35,7 @@ namespace grafexe
             // failing HRESULT into an exception. The fields below are then left as they were, and
             // the add that called Init fails inside its lock.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(ConnectionPoint));
+            this.m_ConnectionPoint = ConnectionPoint;
             // The list is replaced with a fresh empty one. Any list left over from a previous
             // cycle was already set to null when its last helper was removed.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -102,10 +102,9 @@ namespace grafexe
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         // Delegate Equals compares target and method, not reference identity. A
                         // fresh delegate built from the same method on the same instance still
-                        // matches. The Convert.ToBoolean wrapper gives the same result as Equals
-                        // alone.
+                        // matches.
                         if (((SinkHelper.m_OpenedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_OpenedDelegate.Equals(Opened) ? 1 : 0))))
+                                    && SinkHelper.m_OpenedDelegate.Equals(Opened)))
                         {
                             // The helper leaves the list before Unadvise is called. If Unadvise
                             // throws, the helper is no longer listed, and the exception passes out
@@ -186,7 +185,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_ActivatedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_ActivatedDelegate.Equals(Activated) ? 1 : 0))))
+                                    && SinkHelper.m_ActivatedDelegate.Equals(Activated)))
                         {
                             // The list entry goes first, then the COM connection is cut with the
                             // stored cookie.
@@ -260,7 +259,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_BeforeSaveDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_BeforeSaveDelegate.Equals(BeforeSave) ? 1 : 0))))
+                                    && SinkHelper.m_BeforeSaveDelegate.Equals(BeforeSave)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -328,7 +327,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_SavedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_SavedDelegate.Equals(Saved) ? 1 : 0))))
+                                    && SinkHelper.m_SavedDelegate.Equals(Saved)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -398,7 +397,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_BeforeCloseDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_BeforeCloseDelegate.Equals(BeforeClose) ? 1 : 0))))
+                                    && SinkHelper.m_BeforeCloseDelegate.Equals(BeforeClose)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -467,7 +466,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_DocumentPropertyChangedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_DocumentPropertyChangedDelegate.Equals(DocumentPropertyChanged) ? 1 : 0))))
+                                    && SinkHelper.m_DocumentPropertyChangedDelegate.Equals(DocumentPropertyChanged)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -535,7 +534,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_HMIObjectAddedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_HMIObjectAddedDelegate.Equals(HMIObjectAdded) ? 1 : 0))))
+                                    && SinkHelper.m_HMIObjectAddedDelegate.Equals(HMIObjectAdded)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -604,7 +603,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_HMIObjectPropertyChangedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_HMIObjectPropertyChangedDelegate.Equals(HMIObjectPropertyChanged) ? 1 : 0))))
+                                    && SinkHelper.m_HMIObjectPropertyChangedDelegate.Equals(HMIObjectPropertyChanged)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -672,7 +671,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_BeforeHMIObjectDeleteDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_BeforeHMIObjectDeleteDelegate.Equals(BeforeHMIObjectDelete) ? 1 : 0))))
+                                    && SinkHelper.m_BeforeHMIObjectDeleteDelegate.Equals(BeforeHMIObjectDelete)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -740,7 +739,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_HMIObjectMovedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_HMIObjectMovedDelegate.Equals(HMIObjectMoved) ? 1 : 0))))
+                                    && SinkHelper.m_HMIObjectMovedDelegate.Equals(HMIObjectMoved)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -808,7 +807,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_HMIObjectResizedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_HMIObjectResizedDelegate.Equals(HMIObjectResized) ? 1 : 0))))
+                                    && SinkHelper.m_HMIObjectResizedDelegate.Equals(HMIObjectResized)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -876,7 +875,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_MenuItemClickedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_MenuItemClickedDelegate.Equals(MenuItemClicked) ? 1 : 0))))
+                                    && SinkHelper.m_MenuItemClickedDelegate.Equals(MenuItemClicked)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -944,7 +943,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_ToolbarItemClickedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_ToolbarItemClickedDelegate.Equals(ToolbarItemClicked) ? 1 : 0))))
+                                    && SinkHelper.m_ToolbarItemClickedDelegate.Equals(ToolbarItemClicked)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -1012,7 +1011,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_ViewCreatedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_ViewCreatedDelegate.Equals(ViewCreated) ? 1 : 0))))
+                                    && SinkHelper.m_ViewCreatedDelegate.Equals(ViewCreated)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -1080,7 +1079,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_SelectionChangedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_SelectionChangedDelegate.Equals(SelectionChanged) ? 1 : 0))))
+                                    && SinkHelper.m_SelectionChangedDelegate.Equals(SelectionChanged)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -1148,7 +1147,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_LibraryObjectAddedDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_LibraryObjectAddedDelegate.Equals(LibraryObjectAdded) ? 1 : 0))))
+                                    && SinkHelper.m_LibraryObjectAddedDelegate.Equals(LibraryObjectAdded)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -1216,7 +1215,7 @@ namespace grafexe
                     {
                         grafexe.DHMIDocumentEvents_SinkHelper SinkHelper = ((grafexe.DHMIDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_ConnectionEventDelegate != null) 
-                                    && System.Convert.ToBoolean((SinkHelper.m_ConnectionEventDelegate.Equals(ConnectionEvent) ? 1 : 0))))
+                                    && SinkHelper.m_ConnectionEventDelegate.Equals(ConnectionEvent)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);

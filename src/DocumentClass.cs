@@ -52,10 +52,9 @@ namespace grafexe
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d)]
         public virtual extern void SetRTLayerVisible([In, MarshalAs(UnmanagedType.Struct)] object index, [In] bool Val);
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member hidden in the type library; it still dispatches as
-        /// DispId 30.
+        /// FHidden marks this member hidden in the type library; it still dispatches as DispId 30.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(30), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(30), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern bool Refresh([In] int lLeft, [In] int lTop, [In] int lRight, [In] int lBottom, [In] float fZoomFactor, [In] bool bScrollToRect);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3f5)]
         public virtual extern void SetDeclutterObjectSize([In] int Min, [In] int Max);
@@ -77,7 +76,7 @@ namespace grafexe
         /// Hidden member that saves with an extra password string; the other save calls take no
         /// password.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1391), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1391), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SaveAsInternal([In, MarshalAs(UnmanagedType.BStr)] string PathName, [In, MarshalAs(UnmanagedType.BStr)] string Password);
         public virtual extern event DHMIDocumentEvents_OpenedEventHandler Opened;
         public virtual extern event DHMIDocumentEvents_ActivatedEventHandler Activated;

@@ -36,10 +36,10 @@ namespace grafexe
         /// Hidden member; the area bounds are given as doubles and the accuracy as a single byte,
         /// so values above 255 cannot be passed.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(9)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(9)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Document AddLargeDiagram([In, MarshalAs(UnmanagedType.BStr)] string bstrDiagramName, [In, MarshalAs(UnmanagedType.BStr)] string bstrContextInfoString, [In] double dMinX, [In] double dMinY, [In] double dMaxX, [In] double dMaxY, [In] byte nAccuracy);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(10)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Document OpenLargeDiagram([In, MarshalAs(UnmanagedType.BStr)] string bstrDiagramName, [In, MarshalAs(UnmanagedType.BStr)] string bstrContextInfoString);
         /// <summary>
@@ -51,15 +51,15 @@ namespace grafexe
         public virtual extern IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         public virtual extern void ConvertWM([In, MarshalAs(UnmanagedType.BStr)] string bstrDiagramName, [In, MarshalAs(UnmanagedType.BStr)] string bstrContextInfoString);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(12)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(12)]
         public virtual extern int GetCountInternal([In, MarshalAs(UnmanagedType.BStr)] string Password);
         /// <summary>
         /// Hidden member; vIndex is a VARIANT, so the index type is handed to the editor unchanged.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(13)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(13)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Document GetItemInternal([In, MarshalAs(UnmanagedType.BStr)] string Password, [In, MarshalAs(UnmanagedType.Struct)] object vIndex);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(14), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(14), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Document OpenInternal([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In] HMIOpenDocumentType mode = HMIOpenDocumentType.hmiOpenDocumentTypeVisible);
     }

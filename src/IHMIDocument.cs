@@ -56,10 +56,10 @@ namespace grafexe
         void SetRTLayerVisible([In, MarshalAs(UnmanagedType.Struct)] object index, [In] bool Val);
 
         /// <summary>
-        /// TypeLibFunc 0x40 marks the member hidden in the type library; it is still callable
-        /// through this declaration.
+        /// FHidden marks the member hidden in the type library; it is still callable through this
+        /// declaration.
         /// </summary>
-        [DispId(30), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [DispId(30), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool Refresh([In] int lLeft, [In] int lTop, [In] int lRight, [In] int lBottom, [In] float fZoomFactor, [In] bool bScrollToRect);
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace grafexe
         /// <summary>
         /// Hidden member taking a password in addition to the path, unlike the public SaveAs.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1389), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1389), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SaveAsInternal([In, MarshalAs(UnmanagedType.BStr)] string PathName, [In, MarshalAs(UnmanagedType.BStr)] string Password);
     }
 }

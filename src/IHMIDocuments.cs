@@ -36,11 +36,11 @@ namespace grafexe
         /// Hidden member; the min and max pairs give the diagram extent and nAccuracy is a byte, so
         /// only 0 to 255 can be passed.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Document AddLargeDiagram([In, MarshalAs(UnmanagedType.BStr)] string bstrDiagramName, [In, MarshalAs(UnmanagedType.BStr)] string bstrContextInfoString, [In] double dMinX, [In] double dMinY, [In] double dMaxX, [In] double dMaxY, [In] byte nAccuracy);
 
-        [DispId(10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Document OpenLargeDiagram([In, MarshalAs(UnmanagedType.BStr)] string bstrDiagramName, [In, MarshalAs(UnmanagedType.BStr)] string bstrContextInfoString);
 
@@ -55,21 +55,21 @@ namespace grafexe
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ConvertWM([In, MarshalAs(UnmanagedType.BStr)] string bstrDiagramName, [In, MarshalAs(UnmanagedType.BStr)] string bstrContextInfoString);
 
-        [DispId(12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [DispId(12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int GetCountInternal([In, MarshalAs(UnmanagedType.BStr)] string Password);
 
         /// <summary>
         /// vIndex is passed as a VARIANT, so the caller may pass any type the server accepts as an
         /// index.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Document GetItemInternal([In, MarshalAs(UnmanagedType.BStr)] string Password, [In, MarshalAs(UnmanagedType.Struct)] object vIndex);
 
         /// <summary>
         /// Hidden variant of Open that also takes a password; mode defaults to visible as in Open.
         /// </summary>
-        [DispId(14), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [DispId(14), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Document OpenInternal([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In] HMIOpenDocumentType mode = HMIOpenDocumentType.hmiOpenDocumentTypeVisible);
     }
